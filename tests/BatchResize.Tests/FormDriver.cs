@@ -1,0 +1,102 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace BatchResize.Tests
+{
+	/// <summary>
+	/// Opens BatchResizeForm as Program does and reaches its controls by their Designer names
+	/// </summary>
+	internal sealed class FormDriver : IDisposable
+	{
+		public readonly BatchResizeForm Form;
+
+		static FormDriver()
+		{
+			// Mono keeps user.config under XDG_DATA_HOME: a fresh folder keeps saved settings out of the run
+			Environment.SetEnvironmentVariable("XDG_DATA_HOME", NewFolder());
+		}
+
+		/// <summary>
+		/// Opens the form, from the default settings unless asked to keep the saved ones
+		/// </summary>
+		public FormDriver(bool defaults = true)
+		{
+			if (defaults)
+			{
+				Properties.Settings.Default.Reset();
+			}
+			Form = new BatchResizeForm();
+			Form.Show();
+			Application.DoEvents();
+			// Process.Start cannot open a folder here and the form would show an error box
+			Get<CheckBox>("chkOpenOutputDirWhenDone").Checked = false;
+		}
+
+		public T Get<T>(string name) where T : Control
+		{
+			return (T)Form.Controls.Find(name, true)[0];
+		}
+
+		public ToolStripItem StatusLabel
+		{
+			get { return Get<StatusStrip>("statusStrip1").Items["toolStripStatusLabel1"]; }
+		}
+
+		/// <summary>
+		/// Fills the folders and the size, sets "All files into one folder" and presses Resize
+		/// </summary>
+		public string Resize(string inputDir, string outputDir, string size, bool allFilesIntoOneFolder = false)
+		{
+			Get<CheckBox>("chkAllFilesIntoOneFolder").Checked = allFilesIntoOneFolder;
+			Get<TextBox>("txInputDir").Text = inputDir;
+			Get<TextBox>("txOutputDir").Text = outputDir;
+			if (size != null)
+			{
+				Get<UCRadioList>("ucRadioSizeList").CheckedRadioText = size;
+			}
+			Get<Button>("btResizePhotos").PerformClick();
+			return StatusLabel.Text;
+		}
+
+		public void Dispose()
+		{
+			Form.Close();
+			Form.Dispose();
+		}
+
+		public static string NewFolder()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "BatchResize.Tests", Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			return dir;
+		}
+
+		/// <summary>
+		/// Writes a JPEG picture of the given size, making its folder
+		/// </summary>
+		public static string Jpeg(string dir, string name, int width, int height)
+		{
+			string path = Path.Combine(dir, name);
+			Directory.CreateDirectory(Path.GetDirectoryName(path));
+			using (Bitmap bmp = new Bitmap(width, height))
+			{
+				bmp.Save(path, ImageFormat.Jpeg);
+			}
+			return path;
+		}
+
+		public static Size SizeOf(string path)
+		{
+			using (Image img = Image.FromFile(path))
+			{
+				return img.Size;
+			}
+		}
+	}
+}
