@@ -22,9 +22,9 @@ namespace BatchResize
 		// Virtual folder name to be used instead of search pattern
 		private string GetOutputFolderEnding()
 		{
-			// The leading backslash lets the ending be appended directly to OutputDir.
+			// The leading separator lets the ending be appended directly to OutputDir.
 			// txInputDir_DragDrop also relies on this prefix.
-			string DatedFolderName = string.Format("\\Resized_{0}", AppStartDateTime.ToString("yyyyMMdd"));
+			string DatedFolderName = string.Format("{0}Resized_{1}", Path.DirectorySeparatorChar, AppStartDateTime.ToString("yyyyMMdd"));
 			return DatedFolderName;
 		}
 		// Defines the starting time of the current session
@@ -354,16 +354,16 @@ namespace BatchResize
 				if (chkAllFilesIntoOneFolder.Checked)
 				{
 					// If we have conflict - add directory at end of filename (changing relative path)
-					destination = string.Format("{0}\\{1}", this.OutputDir, ShortFilename);
+					destination = string.Format("{0}{1}{2}", this.OutputDir, Path.DirectorySeparatorChar, ShortFilename);
 					if (HasFilenameConflicts)
 					{
 						string parentDir = System.IO.Path.GetDirectoryName(FullPath);
 						// This keeps the last folder name. C:\Pics\Trip\IMG_1.jpg becomes
-						// Out\Trip_IMG_1.jpg. With no backslash, -1 + 1 = 0 keeps the whole
+						// Out\Trip_IMG_1.jpg. With no separator, -1 + 1 = 0 keeps the whole
 						// string.
-						parentDir = parentDir.Substring(parentDir.LastIndexOf("\\") + 1);
+						parentDir = parentDir.Substring(parentDir.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 						string ShortestFilename = string.Format("{0}_{1}", parentDir, ShortFilename);
-						destination = string.Format("{0}\\{1}", this.OutputDir, ShortestFilename);
+						destination = string.Format("{0}{1}{2}", this.OutputDir, Path.DirectorySeparatorChar, ShortestFilename);
 						// Final conflict? add timestamp then!
 						if (System.IO.File.Exists(destination) && (!chkOverwriteExisting.Checked))
 						{
@@ -371,7 +371,7 @@ namespace BatchResize
 							// It uses a 12-hour clock with second resolution.
 							string s = System.DateTime.Now.ToString("yyyyMMdd_hhmmss");
 							ShortestFilename = string.Format("{0}_{1}", s, ShortFilename);
-							destination = string.Format("{0}\\{1}", this.OutputDir, ShortestFilename);
+							destination = string.Format("{0}{1}{2}", this.OutputDir, Path.DirectorySeparatorChar, ShortestFilename);
 						}
 					}
 				}
@@ -616,7 +616,7 @@ namespace BatchResize
 					// An output path that holds only the dated ending gets the dropped input
 					// folder in front. C:\Pics plus the ending gives C:\Pics\Resized_ followed by
 					// the date.
-					if (OutputDir.StartsWith("\\Resized_"))
+					if (OutputDir.StartsWith(Path.DirectorySeparatorChar + "Resized_"))
 					{
 						OutputDir = InputDir + OutputDir;
 					}

@@ -53,9 +53,12 @@ namespace BatchResize.Tests
 		/// </summary>
 		public string Resize(string inputDir, string outputDir, string size, bool allFilesIntoOneFolder = false)
 		{
-			Get<CheckBox>("chkAllFilesIntoOneFolder").Checked = allFilesIntoOneFolder;
+			// The box adds the dated ending to the output folder when it is checked
+			CheckBox oneFolder = Get<CheckBox>("chkAllFilesIntoOneFolder");
+			oneFolder.Checked = false;
 			Get<TextBox>("txInputDir").Text = inputDir;
 			Get<TextBox>("txOutputDir").Text = outputDir;
+			oneFolder.Checked = allFilesIntoOneFolder;
 			if (size != null)
 			{
 				Get<UCRadioList>("ucRadioSizeList").CheckedRadioText = size;
@@ -68,6 +71,14 @@ namespace BatchResize.Tests
 		{
 			Form.Close();
 			Form.Dispose();
+		}
+
+		/// <summary>
+		/// The dated folder that "All files into one folder" adds to the output folder today
+		/// </summary>
+		public static string DatedEnding
+		{
+			get { return Path.DirectorySeparatorChar + "Resized_" + DateTime.Now.ToString("yyyyMMdd"); }
 		}
 
 		public static string NewFolder()
