@@ -16,20 +16,23 @@ namespace BatchResize.Tests
 	{
 		public readonly BatchResizeForm Form;
 
+		// Mono keeps user.config under XDG_DATA_HOME: a folder of the tests' own keeps saved settings out of the run
+		private static readonly string SettingsFolder = NewFolder();
+
 		static FormDriver()
 		{
-			// Mono keeps user.config under XDG_DATA_HOME: a fresh folder keeps saved settings out of the run
-			Environment.SetEnvironmentVariable("XDG_DATA_HOME", NewFolder());
+			Environment.SetEnvironmentVariable("XDG_DATA_HOME", SettingsFolder);
 		}
 
 		/// <summary>
-		/// Opens the form, from the default settings unless asked to keep the saved ones
+		/// Opens the form, as at a first start unless asked to keep the saved settings
 		/// </summary>
-		public FormDriver(bool defaults = true)
+		public FormDriver(bool firstStart = true)
 		{
-			if (defaults)
+			if (firstStart)
 			{
-				Properties.Settings.Default.Reset();
+				Directory.Delete(SettingsFolder, true);
+				Properties.Settings.Default.Reload();
 			}
 			Form = new BatchResizeForm();
 			Form.Show();
