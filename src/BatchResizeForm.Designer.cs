@@ -25,6 +25,7 @@ namespace BatchResize
 			this.menuStrip1 = new System.Windows.Forms.MenuStrip();
 			this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.btHelp = new System.Windows.Forms.Button();
+			this.btAddCustomSize = new System.Windows.Forms.Button();
 			this.pnlInputDir = new System.Windows.Forms.Panel();
 			this.label1 = new System.Windows.Forms.Label();
 			this.panelOutputDir = new System.Windows.Forms.Panel();
@@ -165,6 +166,16 @@ namespace BatchResize
 			this.btHelp.UseVisualStyleBackColor = true;
 			this.btHelp.Visible = false;
 			// 
+			// btAddCustomSize
+			// 
+			this.btAddCustomSize.Location = new System.Drawing.Point(3, 63);
+			this.btAddCustomSize.Name = "btAddCustomSize";
+			this.btAddCustomSize.Size = new System.Drawing.Size(64, 24);
+			this.btAddCustomSize.TabIndex = 19;
+			this.btAddCustomSize.Text = "Add size...";
+			this.btAddCustomSize.UseVisualStyleBackColor = true;
+			this.btAddCustomSize.Click += new System.EventHandler(this.btAddCustomSize_Click);
+			// 
 			// pnlInputDir
 			// 
 			this.pnlInputDir.BackColor = System.Drawing.Color.LightYellow;
@@ -231,6 +242,7 @@ namespace BatchResize
 			this.pnlButtons.Controls.Add(this.btResizePhotos);
 			this.pnlButtons.Controls.Add(this.btExit);
 			this.pnlButtons.Controls.Add(this.btHelp);
+			this.pnlButtons.Controls.Add(this.btAddCustomSize);
 			this.pnlButtons.Dock = System.Windows.Forms.DockStyle.Right;
 			this.pnlButtons.Location = new System.Drawing.Point(558, 0);
 			this.pnlButtons.Name = "pnlButtons";
@@ -505,6 +517,7 @@ namespace BatchResize
 		private System.Windows.Forms.CheckBox chkOnlyFilesCreatedAfterLastSession;
 		private System.Windows.Forms.TextBox txLastSessionDateTime;
 		private System.Windows.Forms.Button btHelp;
+		private System.Windows.Forms.Button btAddCustomSize;
 		private System.Windows.Forms.Panel pnlResizeAfterDate;
 		private System.Windows.Forms.Panel pnlInputDir;
 		private System.Windows.Forms.Panel panelOutputDir;

@@ -70,6 +70,32 @@ namespace BatchResize.Tests
 			return StatusLabel.Text;
 		}
 
+		/// <summary>
+		/// Presses "Add size..." and answers the size dialog with the texts and the named button
+		/// </summary>
+		public void AddCustomSize(string width, string height, string buttonName)
+		{
+			Timer timer = new Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms)
+				{
+					if (open is EnterSizeDialog && open.Visible)
+					{
+						timer.Stop();
+						open.Controls["txWidth"].Text = width;
+						open.Controls["txHeight"].Text = height;
+						((Button)open.Controls[buttonName]).PerformClick();
+						return;
+					}
+				}
+			};
+			timer.Start();
+			Get<Button>("btAddCustomSize").PerformClick();
+			timer.Dispose();
+		}
+
 		public void Dispose()
 		{
 			Form.Close();
