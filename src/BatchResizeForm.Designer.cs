@@ -26,6 +26,7 @@ namespace BatchResize
 			this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.btHelp = new System.Windows.Forms.Button();
 			this.btAddCustomSize = new System.Windows.Forms.Button();
+			this.btRestoreDefault = new System.Windows.Forms.Button();
 			this.pnlInputDir = new System.Windows.Forms.Panel();
 			this.label1 = new System.Windows.Forms.Label();
 			this.panelOutputDir = new System.Windows.Forms.Panel();
@@ -63,7 +64,7 @@ namespace BatchResize
 			this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.toolStripProgressBar1,
 			this.toolStripStatusLabel1});
-			this.statusStrip1.Location = new System.Drawing.Point(0, 189);
+			this.statusStrip1.Location = new System.Drawing.Point(0, 209);
 			this.statusStrip1.Name = "statusStrip1";
 			this.statusStrip1.Size = new System.Drawing.Size(632, 22);
 			this.statusStrip1.TabIndex = 8;
@@ -176,6 +177,16 @@ namespace BatchResize
 			this.btAddCustomSize.UseVisualStyleBackColor = true;
 			this.btAddCustomSize.Click += new System.EventHandler(this.btAddCustomSize_Click);
 			// 
+			// btRestoreDefault
+			// 
+			this.btRestoreDefault.Location = new System.Drawing.Point(3, 93);
+			this.btRestoreDefault.Name = "btRestoreDefault";
+			this.btRestoreDefault.Size = new System.Drawing.Size(64, 24);
+			this.btRestoreDefault.TabIndex = 20;
+			this.btRestoreDefault.Text = "Defaults";
+			this.btRestoreDefault.UseVisualStyleBackColor = true;
+			this.btRestoreDefault.Click += new System.EventHandler(this.btRestoreDefault_Click);
+			// 
 			// pnlInputDir
 			// 
 			this.pnlInputDir.BackColor = System.Drawing.Color.LightYellow;
@@ -222,7 +233,7 @@ namespace BatchResize
 			this.pnlBottom.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.pnlBottom.Location = new System.Drawing.Point(0, 85);
 			this.pnlBottom.Name = "pnlBottom";
-			this.pnlBottom.Size = new System.Drawing.Size(632, 104);
+			this.pnlBottom.Size = new System.Drawing.Size(632, 124);
 			this.pnlBottom.TabIndex = 27;
 			// 
 			// pnlOptions
@@ -233,7 +244,7 @@ namespace BatchResize
 			this.pnlOptions.Dock = System.Windows.Forms.DockStyle.Right;
 			this.pnlOptions.Location = new System.Drawing.Point(399, 0);
 			this.pnlOptions.Name = "pnlOptions";
-			this.pnlOptions.Size = new System.Drawing.Size(159, 104);
+			this.pnlOptions.Size = new System.Drawing.Size(159, 124);
 			this.pnlOptions.TabIndex = 26;
 			// 
 			// pnlButtons
@@ -243,10 +254,11 @@ namespace BatchResize
 			this.pnlButtons.Controls.Add(this.btExit);
 			this.pnlButtons.Controls.Add(this.btHelp);
 			this.pnlButtons.Controls.Add(this.btAddCustomSize);
+			this.pnlButtons.Controls.Add(this.btRestoreDefault);
 			this.pnlButtons.Dock = System.Windows.Forms.DockStyle.Right;
 			this.pnlButtons.Location = new System.Drawing.Point(558, 0);
 			this.pnlButtons.Name = "pnlButtons";
-			this.pnlButtons.Size = new System.Drawing.Size(74, 104);
+			this.pnlButtons.Size = new System.Drawing.Size(74, 124);
 			this.pnlButtons.TabIndex = 25;
 			// 
 			// txGeneralInfo
@@ -257,7 +269,7 @@ namespace BatchResize
 			this.txGeneralInfo.Location = new System.Drawing.Point(0, 0);
 			this.txGeneralInfo.Multiline = true;
 			this.txGeneralInfo.Name = "txGeneralInfo";
-			this.txGeneralInfo.Size = new System.Drawing.Size(293, 104);
+			this.txGeneralInfo.Size = new System.Drawing.Size(293, 124);
 			this.txGeneralInfo.TabIndex = 10;
 			this.txGeneralInfo.Text = global::BatchResize.Properties.Settings.Default.labelGeneralInfo;
 			// 
@@ -274,7 +286,7 @@ namespace BatchResize
 			"1024 x 768",
 			"800 x 600",
 			"640 x 480"};
-			this.ucRadioSizeList.Size = new System.Drawing.Size(106, 104);
+			this.ucRadioSizeList.Size = new System.Drawing.Size(106, 124);
 			this.ucRadioSizeList.TabIndex = 17;
 			this.ucRadioSizeList.CheckedChanged += new System.EventHandler(this.ucRadioSizeList_CheckedChanged);
 			// 
@@ -457,7 +469,7 @@ namespace BatchResize
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(632, 211);
+			this.ClientSize = new System.Drawing.Size(632, 231);
 			this.Controls.Add(this.pnlBottom);
 			this.Controls.Add(this.panelOutputDir);
 			this.Controls.Add(this.pnlInputDir);
@@ -468,7 +480,7 @@ namespace BatchResize
 			this.Controls.Add(this.menuStrip1);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.MainMenuStrip = this.menuStrip1;
-			this.MinimumSize = new System.Drawing.Size(640, 245);
+			this.MinimumSize = new System.Drawing.Size(640, 265);
 			this.Name = "BatchResizeForm";
 			this.Text = "BatchResize 1.0   (C) XYZ @ SAMPLE-HOST.EXAMPLE";
 			this.Load += new System.EventHandler(this.BatchResizeForm_Load);
@@ -518,6 +530,7 @@ namespace BatchResize
 		private System.Windows.Forms.TextBox txLastSessionDateTime;
 		private System.Windows.Forms.Button btHelp;
 		private System.Windows.Forms.Button btAddCustomSize;
+		private System.Windows.Forms.Button btRestoreDefault;
 		private System.Windows.Forms.Panel pnlResizeAfterDate;
 		private System.Windows.Forms.Panel pnlInputDir;
 		private System.Windows.Forms.Panel panelOutputDir;

@@ -756,6 +756,11 @@ namespace BatchResize
 
 			// The reset is not saved here; the bound settings are saved when the form closes.
 			BatchResize.Properties.Settings.Default.Reset();
+			// Bound controls do not follow Reset under Mono: read the reset values into them (the size
+			// list keeps a binding context of its own)
+			foreach (Control BoundControl in new Control[] { this, ucRadioSizeList })
+				foreach (Binding SettingBinding in BoundControl.BindingContext[BatchResize.Properties.Settings.Default].Bindings)
+					SettingBinding.ReadValue();
 
 			InputDir = input_dir;
 			OutputDir = output_dir;

@@ -45,5 +45,35 @@ namespace BatchResize.Tests
 				Assert.False(driver.Get<CheckBox>("chkSearchSubFolders").Checked);
 			}
 		}
+
+		[Fact]
+		public void DefaultsRestoresOptionsAndSizesAndKeepsFolders()
+		{
+			string input = FormDriver.NewFolder();
+			string output = FormDriver.NewFolder();
+			using (FormDriver driver = new FormDriver())
+			{
+				CheckBox searchSubFolders = driver.Get<CheckBox>("chkSearchSubFolders");
+				CheckBox overwriteExisting = driver.Get<CheckBox>("chkOverwriteExisting");
+				searchSubFolders.Checked = false;
+				overwriteExisting.Checked = true;
+				UCRadioList sizes = driver.Get<UCRadioList>("ucRadioSizeList");
+				driver.AddCustomSize("1280", "960", "btOK");
+				sizes.CheckedRadioText = "800 x 600";
+				driver.Get<TextBox>("txInputDir").Text = input;
+				driver.Get<TextBox>("txOutputDir").Text = output;
+
+				driver.Get<Button>("btRestoreDefault").PerformClick();
+
+				Assert.True(searchSubFolders.Checked);
+				Assert.False(overwriteExisting.Checked);
+				Assert.Equal(new[] { "1024 x 768", "800 x 600", "640 x 480" }, sizes.RadioItems);
+				Assert.Equal("", sizes.CheckedRadioText);
+				Assert.Equal(input, driver.Get<TextBox>("txInputDir").Text);
+				Assert.Equal(output, driver.Get<TextBox>("txOutputDir").Text);
+				Assert.Equal(input, Properties.Settings.Default.InputDir);
+				Assert.Equal(output, Properties.Settings.Default.OutputDir);
+			}
+		}
 	}
 }
