@@ -98,7 +98,7 @@ namespace BatchResize.Tests
 
 		public void Dispose()
 		{
-			Form.Close();
+			Get<Button>("btExit").PerformClick();
 			Form.Dispose();
 		}
 
