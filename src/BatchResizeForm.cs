@@ -251,11 +251,17 @@ namespace BatchResize
 				btResizePhotos.Text = "Stop";
 				btExit.Enabled = false;
 				this.shouldStop = false;
-				ResizePhotos();
-				// The caption is restored from settings, so that setting text must not be "Stop",
-				// or the next click would be taken as a stop request.
-				btResizePhotos.Text = BatchResize.Properties.Settings.Default.buttonResizePhotos;
-				btExit.Enabled = true;
+				try
+				{
+					ResizePhotos();
+				}
+				finally
+				{
+					// The caption is restored from settings, so that setting text must not be "Stop",
+					// or the next click would be taken as a stop request.
+					btResizePhotos.Text = BatchResize.Properties.Settings.Default.buttonResizePhotos;
+					btExit.Enabled = true;
+				}
 			}
 			else
 			{
@@ -317,12 +323,12 @@ namespace BatchResize
 			{
 				List<string> FilePathsInAllFilesList = new List<string>();
 				// If any two files share a name, every file gets a prefix, not just the
-				// duplicates. List.Contains compares case-sensitively, so "IMG_1.jpg" and
-				// "img_1.jpg" are not counted as a conflict.
+				// duplicates. Names are compared ignoring case, so "IMG_1.jpg" and "img_1.jpg"
+				// are counted as a conflict.
 				foreach (string FullPath in FilteredFileList)
 				{
 					string ShortFilename1 = Path.GetFileName(FullPath);
-					if (FilePathsInAllFilesList.Contains(ShortFilename1))
+					if (FilePathsInAllFilesList.Exists(delegate (string Name) { return string.Equals(Name, ShortFilename1, StringComparison.OrdinalIgnoreCase); }))
 					{
 						HasFilenameConflicts = true;
 						break;
@@ -386,9 +392,8 @@ namespace BatchResize
 				if ((chkOverwriteExisting.Checked) || (!File.Exists(destination)))
 				{
 					this.ResizeSingleJPG(FullPath, destination);
-					// The bitmaps created in ResizeSingleJPG are released only by the collector. A
-					// collection is forced after each file so memory and file handles do not pile
-					// up over a large batch.
+					// A collection is forced after each file so memory does not pile up over a
+					// large batch.
 					GC.Collect();
 				}
 
@@ -461,7 +466,8 @@ namespace BatchResize
 			{
 				// Width/height calculated from initial height, should be equal to the target if 
 				// all calculations were made correctly
-				if (TargetSize.Width > TargetSize.Height)
+				// A picture relatively wider than the album keeps the full width, a narrower one the full height
+				if (InitialRatio > TargetRatio)
 				{
 					// This is the height that keeps the original ratio at full target width. For
 					// example, 4000x2000 into 1024x768 gives floor(1024 / 2.0) = 512, so the
@@ -546,6 +552,7 @@ namespace BatchResize
 			// Check if we don't actually need to resize the image
 			if (OriginalImage.Size == newSize)
 			{
+				OriginalImage.Dispose();
 				// Copy that file, currently old file is overwritten
 				try
 				{
@@ -570,6 +577,7 @@ namespace BatchResize
 			Graphics gph = Graphics.FromImage(resized);
 			gph.DrawImage(OriginalImage, destRect);
 			gph.Dispose();
+			OriginalImage.Dispose();
 
 			// EncoderParameter takes a long for quality. Non-numeric text makes Convert.ToInt32
 			// throw a FormatException.
@@ -579,6 +587,7 @@ namespace BatchResize
 
 			// Perform conversion
 			resized.Save(outputPath, this.jpegCodec, eps);
+			resized.Dispose();
 		}
 
 		/// <summary>
@@ -737,11 +746,13 @@ namespace BatchResize
 
 			if (ESD.ShowDialog() != System.Windows.Forms.DialogResult.OK)
 			{
+				ESD.Dispose();
 				return;
 			}
 
 			// The "W x H" form matches the parser in ucRadioSizeList_CheckedChanged.
 			string TempValue = string.Format("{0} x {1}", ESD.StrWidth.Trim(), ESD.StrHeight.Trim());
+			ESD.Dispose();
 
 			ucRadioSizeList.AddRadioText(TempValue, true);
 		}

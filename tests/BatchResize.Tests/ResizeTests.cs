@@ -80,18 +80,20 @@ namespace BatchResize.Tests
 			string output = FormDriver.NewFolder();
 			FormDriver.Jpeg(input, "wide.jpg", 2000, 1000);
 			FormDriver.Jpeg(input, "square.jpg", 1000, 1000);
+			FormDriver.Jpeg(input, "nearsquare.jpg", 1100, 1000);
 			string atSize = FormDriver.Jpeg(input, "atsize.jpg", 800, 600);
 			using (FormDriver driver = new FormDriver())
 			{
 				driver.Resize(input, output, "800 x 600");
 			}
 			Assert.Equal(new Size(800, 400), FormDriver.SizeOf(Path.Combine(output, "wide.jpg")));
-			Assert.Equal(new Size(800, 800), FormDriver.SizeOf(Path.Combine(output, "square.jpg")));
+			Assert.Equal(new Size(600, 600), FormDriver.SizeOf(Path.Combine(output, "square.jpg")));
+			Assert.Equal(new Size(660, 600), FormDriver.SizeOf(Path.Combine(output, "nearsquare.jpg")));
 			Assert.Equal(File.ReadAllBytes(atSize), File.ReadAllBytes(Path.Combine(output, "atsize.jpg")));
 		}
 
 		[Fact]
-		public void FileThatIsNoPictureIsPassedOverAndEmptyFolderIsReported()
+		public void FileThatIsNoPictureIsPassedOverEmptyFolderIsReportedAndFailedRunEnds()
 		{
 			string input = FormDriver.NewFolder();
 			string output = FormDriver.NewFolder();
@@ -103,6 +105,10 @@ namespace BatchResize.Tests
 				Assert.Equal(new[] { Path.Combine(output, "b.jpg") }, Directory.GetFiles(output));
 
 				Assert.Equal("No files found matching set conditions.", driver.Resize(FormDriver.NewFolder(), output, "800 x 600"));
+
+				Assert.Throws<DirectoryNotFoundException>(() => driver.Resize(Path.Combine(input, "missing"), output, "800 x 600"));
+				Assert.Equal("Resize", driver.Get<Button>("btResizePhotos").Text);
+				Assert.True(driver.Get<Button>("btExit").Enabled);
 			}
 		}
 
