@@ -12,7 +12,7 @@ namespace BatchResize
 	/// </summary>
 	public partial class BatchResizeForm : Form
 	{
-		// Workaround for event handler firing when UIControl loses focus
+		// Set by a completed run; the last-session time is then stored on closing
 		private bool HasBeenRun = false;
 		// Reads settings stored in Properties/Settings.settings
 		private Properties.Settings brSettings = new Properties.Settings();
@@ -327,14 +327,14 @@ namespace BatchResize
 				// are counted as a conflict.
 				foreach (string FullPath in FilteredFileList)
 				{
-					string ShortFilename1 = Path.GetFileName(FullPath);
-					if (FilePathsInAllFilesList.Exists(delegate (string Name) { return string.Equals(Name, ShortFilename1, StringComparison.OrdinalIgnoreCase); }))
+					string ShortFilename = Path.GetFileName(FullPath);
+					if (FilePathsInAllFilesList.Exists(delegate (string Name) { return string.Equals(Name, ShortFilename, StringComparison.OrdinalIgnoreCase); }))
 					{
 						HasFilenameConflicts = true;
 						break;
 					}
 					else
-						FilePathsInAllFilesList.Add(ShortFilename1);
+						FilePathsInAllFilesList.Add(ShortFilename);
 				}
 			}
 
@@ -368,16 +368,16 @@ namespace BatchResize
 						// Out\Trip_IMG_1.jpg. With no separator, -1 + 1 = 0 keeps the whole
 						// string.
 						parentDir = parentDir.Substring(parentDir.LastIndexOf(Path.DirectorySeparatorChar) + 1);
-						string ShortestFilename = string.Format("{0}_{1}", parentDir, ShortFilename);
-						destination = string.Format("{0}{1}{2}", this.OutputDir, Path.DirectorySeparatorChar, ShortestFilename);
+						string PrefixedFilename = string.Format("{0}_{1}", parentDir, ShortFilename);
+						destination = string.Format("{0}{1}{2}", this.OutputDir, Path.DirectorySeparatorChar, PrefixedFilename);
 						// Final conflict? add timestamp then!
 						if (System.IO.File.Exists(destination) && (!chkOverwriteExisting.Checked))
 						{
 							// The timestamp replaces the folder prefix rather than adding to it.
 							// It uses a 12-hour clock with second resolution.
-							string s = System.DateTime.Now.ToString("yyyyMMdd_hhmmss");
-							ShortestFilename = string.Format("{0}_{1}", s, ShortFilename);
-							destination = string.Format("{0}{1}{2}", this.OutputDir, Path.DirectorySeparatorChar, ShortestFilename);
+							string TimeStamp = System.DateTime.Now.ToString("yyyyMMdd_hhmmss");
+							PrefixedFilename = string.Format("{0}_{1}", TimeStamp, ShortFilename);
+							destination = string.Format("{0}{1}{2}", this.OutputDir, Path.DirectorySeparatorChar, PrefixedFilename);
 						}
 					}
 				}
@@ -472,12 +472,12 @@ namespace BatchResize
 					// This is the height that keeps the original ratio at full target width. For
 					// example, 4000x2000 into 1024x768 gives floor(1024 / 2.0) = 512, so the
 					// result is 1024x512.
-					int WidthFromInitialHeight = (int)(Math.Floor((TargetSize.Width / (InitialRatio))));
+					int HeightFromTargetWidth = (int)(Math.Floor((TargetSize.Width / (InitialRatio))));
 
 					// Check if final height of the image was fixed by 1-2 pixels, in which case we retain the original size
-					if (Math.Abs(WidthFromInitialHeight - TargetSize.Height) > 1)
+					if (Math.Abs(HeightFromTargetWidth - TargetSize.Height) > 1)
 					{
-						TargetSize.Height = WidthFromInitialHeight;
+						TargetSize.Height = HeightFromTargetWidth;
 					}
 					else
 					{
@@ -487,12 +487,12 @@ namespace BatchResize
 				}
 				else
 				{
-					// Identical process but height is calculated from target width, obviously
-					int HeightFromInitialWidth = (int)(Math.Floor(TargetSize.Height * (InitialRatio)));
+					// Identical process but width is calculated from target height
+					int WidthFromTargetHeight = (int)(Math.Floor(TargetSize.Height * (InitialRatio)));
 
-					if (Math.Abs(HeightFromInitialWidth - TargetSize.Width) > 1)
+					if (Math.Abs(WidthFromTargetHeight - TargetSize.Width) > 1)
 					{
-						TargetSize.Width = HeightFromInitialWidth;
+						TargetSize.Width = WidthFromTargetHeight;
 					}
 					else
 					{
