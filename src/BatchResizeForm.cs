@@ -808,14 +808,6 @@ namespace BatchResize
 		private bool OutputDirHasFocus = false;
 		private bool blockOutputDirTextChange = false;
 
-		private bool OutputDirHasFocus_
-		{
-			get
-			{
-				return OutputDirHasFocus;
-			}
-		}
-
 		/// <summary>
 		/// Handles focus on output dir text box
 		/// </summary>
@@ -840,7 +832,7 @@ namespace BatchResize
 			if (blockOutputDirTextChange) return;
 			// Only typing while the box has focus counts as a user change. Programmatic changes go
 			// through ChangeOutputDir, which mutes this handler.
-			if (OutputDirHasFocus_)
+			if (OutputDirHasFocus)
 			{
 				AllowAutoFillOutputDir = false;
 			}
