@@ -24,8 +24,7 @@ namespace BatchResize
 		{
 			// The leading separator lets the ending be appended directly to OutputDir.
 			// txInputDir_DragDrop also relies on this prefix.
-			string DatedFolderName = string.Format("{0}Resized_{1}", Path.DirectorySeparatorChar, AppStartDateTime.ToString("yyyyMMdd"));
-			return DatedFolderName;
+			return string.Format("{0}Resized_{1}", Path.DirectorySeparatorChar, AppStartDateTime.ToString("yyyyMMdd"));
 		}
 		// Defines the starting time of the current session
 		// Used to generate default folder name
@@ -220,8 +219,7 @@ namespace BatchResize
 
 				try
 				{
-					DateTime retVal = DateTime.Parse(txLastSessionDateTime.Text);
-					return retVal;
+					return DateTime.Parse(txLastSessionDateTime.Text);
 				}
 				catch (FormatException)
 				{
@@ -230,11 +228,10 @@ namespace BatchResize
 			}
 			set
 			{
-				DateTime newVal = value;
 				// The stored text has minute precision and is read back as the start of that
 				// minute. A run at 14:05:40 is read as 14:05:00, so files created at 14:05:10
 				// still count as new next time.
-				txLastSessionDateTime.Text = newVal.ToString("dd-MMM-yy hh:mm tt");
+				txLastSessionDateTime.Text = value.ToString("dd-MMM-yy hh:mm tt");
 			}
 		}
 		#endregion
@@ -416,7 +413,7 @@ namespace BatchResize
 
 			if (AllFiles.Length == 0)
 			{
-				SetStatusText(string.Format("No files found matching set conditions.", AllFiles.Length));
+				SetStatusText("No files found matching set conditions.");
 				return;
 			}
 
