@@ -318,14 +318,14 @@ namespace BatchResize
 			// Check all files into one folder mode - whether we have conflicts from not matching paths
 			if (chkAllFilesIntoOneFolder.Checked)
 			{
-				List<string> FilePathsInAllFilesList = new List<string>();
+				HashSet<string> FilePathsInAllFilesList = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 				// If any two files share a name, every file gets a prefix, not just the
 				// duplicates. Names are compared ignoring case, so "IMG_1.jpg" and "img_1.jpg"
 				// are counted as a conflict.
 				foreach (string FullPath in FilteredFileList)
 				{
 					string ShortFilename = Path.GetFileName(FullPath);
-					if (FilePathsInAllFilesList.Exists(delegate (string Name) { return string.Equals(Name, ShortFilename, StringComparison.OrdinalIgnoreCase); }))
+					if (FilePathsInAllFilesList.Contains(ShortFilename))
 					{
 						HasFilenameConflicts = true;
 						break;
